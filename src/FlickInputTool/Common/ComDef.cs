@@ -113,8 +113,9 @@ namespace FlickInputTool.Common
                     )
                 );
 
-                // Save does not create folders, so this throws if the CALTETIX\FlickInputTool
-                // directory is missing; the exception is not caught here.
+                // Save does not create folders, so the folder is created first; the exception is
+                // not caught here.
+                Directory.CreateDirectory(Path.GetDirectoryName(path));
                 doc.Save(path);
                 ret = true;
             }
