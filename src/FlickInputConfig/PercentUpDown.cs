@@ -42,6 +42,8 @@ namespace FlickInputConfig
             }
             // The format is built as "{DecimalPlaces}%". With DecimalPlaces 0 it becomes "0%",
             // which multiplies by 100 and adds the sign, so a Value of 0.25 shows as "25%".
+            // ChangingText marks the new text as the control's own, not as a user edit.
+            this.ChangingText = true;
             this.Text = this.Value.ToString(string.Format("{0}%", this.DecimalPlaces));
         }
 
