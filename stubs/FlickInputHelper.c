@@ -1,17 +1,9 @@
 /* Stand-in for FlickInputHelper.dll, the native dialog and screen helper, which this machine
  * lacks. The task dialog is written on stderr and answered with OK; there is no screen device to
  * read, so FIH_GetScreenRect fails. */
-#include "utf16.h"
+#include "win32.h"
 
 #define IDOK 1
-
-typedef struct
-{
-    int left;
-    int top;
-    int right;
-    int bottom;
-} RECT;
 
 int FIH_ShowTaskDialog(const uint16_t *title, const uint16_t *instruction, const uint16_t *content,
                        void *parent, int isYesNo, int isError)

@@ -1,6 +1,6 @@
 /* Stand-in for Log.dll, the native log writer, which this machine lacks. logoutw writes module,
  * level and text as one line on stderr. */
-#include "utf16.h"
+#include "win32.h"
 
 void logoutw(unsigned int moduleid, unsigned int level, const uint16_t *format, void *param)
 {

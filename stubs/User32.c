@@ -1,14 +1,6 @@
 /* Stand-in for User32.dll, Windows' window manager, which this machine lacks. Each call writes
  * one line on stderr naming itself and its arguments, and answers 0 / false. */
-#include "utf16.h"
-
-typedef struct
-{
-    int left;
-    int top;
-    int right;
-    int bottom;
-} RECT;
+#include "win32.h"
 
 int ShowWindow(void *window, int command)
 {

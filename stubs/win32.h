@@ -1,10 +1,18 @@
-/* Shared by the native stand-ins of stubs/: prints a UTF-16 string, as Windows' wide-character
- * APIs receive it, as UTF-8. */
-#ifndef STUBS_UTF16_H
-#define STUBS_UTF16_H
+/* Shared by the native stand-ins of stubs/: Windows' RECT, and a printer that writes a UTF-16
+ * string, as Windows' wide-character APIs receive it, as UTF-8. */
+#ifndef STUBS_WIN32_H
+#define STUBS_WIN32_H
 
 #include <stdint.h>
 #include <stdio.h>
+
+typedef struct
+{
+    int left;
+    int top;
+    int right;
+    int bottom;
+} RECT;
 
 static void fputs_utf16(const uint16_t *text, FILE *out)
 {
