@@ -73,10 +73,8 @@ namespace FlickInputConfig
         /// </summary>
         private void LoadConfig()
         {
-            if (!ComDef.ExistsConfigFile())
-            {
-                ComDef.CreateDefaultConfigFile();
-            }
+            // Writes the defaults only when there is no file yet.
+            ComDef.CreateDefaultConfigFile();
             try
             {
                 this.ReadConfig();
