@@ -24,6 +24,7 @@ namespace FlickInputConfig.Tests
         {
             this.saved = File.Exists(ConfigPath) ? File.ReadAllBytes(ConfigPath) : null;
             RemoveConfig();
+            Directory.CreateDirectory(Path.GetDirectoryName(ConfigPath));
         }
 
         public void Dispose()
