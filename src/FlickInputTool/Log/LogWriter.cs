@@ -79,11 +79,12 @@ namespace FlickInputTool.Log
         {
             // Formatting happens here in managed code and the finished string is passed with a
             // null param pointer, so any braces in the text reach the native side as plain
-            // characters.
+            // characters. The native side reads the string as its format, so each percent sign
+            // is doubled to stand for itself.
             string result = string.Format(format, param);
             // A format string with placeholders but too few param values throws FormatException
             // before anything is logged.
-            logoutw(moduleid, level, result, IntPtr.Zero);
+            logoutw(moduleid, level, result.Replace("%", "%%"), IntPtr.Zero);
         }
     }
 }
