@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.Windows.Forms;
 
 using FlickInputTool.Common;
+using FlickInputTool.Log;
 
 namespace FlickInputConfig
 {
@@ -14,8 +15,8 @@ namespace FlickInputConfig
         [STAThread]
         private static void Main()
         {
-            // Any exception, including one rethrown from the UI-thread handler, is swallowed here,
-            // so the process ends without an error dialog.
+            // Any exception, including one rethrown from the UI-thread handler, is logged here, and
+            // the process ends without an error dialog.
             try
             {
                 //同じプロセス名(拡張子なし)のプロセスを起動しているかを確認
@@ -32,7 +33,10 @@ namespace FlickInputConfig
                     Application.Run(new FormConfig());
                 }
             }
-            catch (Exception) { }
+            catch (Exception ex)
+            {
+                LogWriter.Write(LogWriter.MODULE_ID.ID_FIC, LogWriter.LEVEL.ERR, "{0}", ex);
+            }
             finally
             {
                 // This detaches the handler on every exit path, including when the form was never
@@ -56,7 +60,8 @@ namespace FlickInputConfig
             int curProcessId = currentProcess.Id;
             // Only copies in this user session count; copies in other sessions do not block a
             // start.
-            int sessionId = Process.GetCurrentProcess().SessionId;
+            int sessionId = currentProcess.SessionId;
+            currentProcess.Dispose();
             foreach (Process process in processes)
             {
                 //プロセスIDとセッションIDを比較し、同じセッションで起動している別のプロセスを調べる
@@ -67,9 +72,11 @@ namespace FlickInputConfig
                     //プロセスを持ってくる
                     Win32API.SetForegroundWindow(process.MainWindowHandle);
                     // Only the first matching copy is activated.
+                    Array.ForEach(processes, (listed) => listed.Dispose());
                     return true;
                 }
             }
+            Array.ForEach(processes, (listed) => listed.Dispose());
             return false;
         }
     }
