@@ -40,11 +40,12 @@ namespace FlickInputConfig
             {
                 this.ParseEditTextToValue();
             }
-            // The format is built as "{DecimalPlaces}%". With DecimalPlaces 0 it becomes "0%",
-            // which multiplies by 100 and adds the sign, so a Value of 0.25 shows as "25%".
+            // The format is "0." followed by one "0" for each of DecimalPlaces, then "%". With
+            // DecimalPlaces 0 it shows no decimal point; "%" multiplies by 100 and adds the sign,
+            // so a Value of 0.25 shows as "25%", or as "25.0%" with DecimalPlaces 1.
             // ChangingText marks the new text as the control's own, not as a user edit.
             this.ChangingText = true;
-            this.Text = this.Value.ToString(string.Format("{0}%", this.DecimalPlaces));
+            this.Text = this.Value.ToString("0." + new string('0', this.DecimalPlaces) + "%");
         }
 
         /// <summary>
